@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class MonsterManager : MonoBehaviour
+{
+}
+
+namespace LogicData { public class EnemyData { } }
+namespace CsvData { public class EnemyMng { } }
