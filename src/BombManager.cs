@@ -30,11 +30,8 @@ public class BombManager : MonoBehaviour
         // Bursts on monsters, scenery or ground; other colliders pass through.
         if(collider.CompareTag("Monster") || collider.CompareTag("Deco") || collider.CompareTag("land"))
         {
-            GameObject midEffectObj;
-            Vector3 tempVec;
-
-            midEffectObj = FxManager.Instance.Play_Fx("effect03", this.transform.position);
-            tempVec = midEffectObj.transform.localPosition;
+            GameObject midEffectObj = FxManager.Instance.Play_Fx("effect03", this.transform.position);
+            Vector3 tempVec = midEffectObj.transform.localPosition;
             tempVec.z = -5f;
             midEffectObj.transform.localPosition = tempVec;
             midEffectObj.tag = "bomb";
